@@ -1,0 +1,9 @@
+namespace TempestDante.JalveVik
+{
+    internal class AssemblyInfoAttribute : System.Attribute
+    {
+        public AssemblyInfoAttribute(string str)
+        {
+        }
+    }
+}

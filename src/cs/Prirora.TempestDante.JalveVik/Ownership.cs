@@ -1,0 +1,10 @@
+namespace PRIRORA.TempestDante.JalveVik.Ownership
+{
+    public enum OwnershipState
+    {
+        None,
+        CanOwn,
+        CanTake,
+        Owning
+    }
+}
