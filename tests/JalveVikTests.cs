@@ -11,7 +11,7 @@ using PRIRORA.TempestDante.JalveVik.Ownership;
 using ProtoBuf;
 using Xunit;
 
-public class JobTests
+public class JalveVikTests
 {
     private static void AssertCrossesAs<TBase>(TBase args)
     {
